@@ -1,0 +1,38 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+using System;
+namespace Garsato.Schemas.Structuremanagement._2011_06.Structure{
+    
+    
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("xsd2csharp", "1.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/StructureManagement/2011-06/Structure", IsNullable=false)]
+    public class Duplicate3Input {
+        private DuplicateInputInfo3[] InputsField;
+        [System.Xml.Serialization.XmlElementAttribute("inputs")]
+        public DuplicateInputInfo3[] Inputs {
+            get {
+                return this.InputsField;
+            }
+            set {
+                this.InputsField = value;
+            }
+        }
+        public System.Collections.ArrayList getInputs() {
+            if ((this.InputsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.InputsField);
+            }
+        }
+        public void setInputs(System.Collections.ArrayList val) {
+            this.InputsField = ((DuplicateInputInfo3[])(val.ToArray(typeof(DuplicateInputInfo3))));
+        }
+    }
+}
