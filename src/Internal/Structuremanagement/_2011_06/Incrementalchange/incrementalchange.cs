@@ -1,4 +1,5 @@
 namespace Garsato.Schemas.Internal.Structuremanagement._2011_06.Incrementalchange {
+    using BaseICEInfo = Garsato.Schemas.Structuremanagement._2014_12.Structuresearch.BaseIceInfo;
     
     
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
