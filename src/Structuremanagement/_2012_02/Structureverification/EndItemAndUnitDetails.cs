@@ -4,6 +4,7 @@ using System.Collections;
 using System.Xml.Schema;
 using Garsato.Schemas.Structuremanagement._2012_02.Structureverification;
 using Garsato.Schemas.Soa._2006_03.Base;
+using UnitAndLineDetails = Garsato.Schemas.Structuremanagement._2010_09.Structureverification.UnitAndLineDetails;
 
 
 namespace Garsato.Schemas.Structuremanagement._2012_02.Structureverification

@@ -1,5 +1,6 @@
 namespace Garsato.Schemas.Internal.Structuremanagement._2016_03.Structureverification{
 	using Garsato.Schemas.Soa._2006_03.Base;
+	using Garsato.Schemas.Structuremanagement._2012_02.Structureverification;
 
 
 	[System.Diagnostics.DebuggerStepThrough()]

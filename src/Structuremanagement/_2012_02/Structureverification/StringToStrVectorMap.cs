@@ -1,0 +1,56 @@
+namespace Garsato.Schemas.Structuremanagement._2012_02.Structureverification {
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/StructureManagement/2012-02/StructureVerification", IsNullable=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class StringToStrVectorMap {
+        
+        private string KeyField;
+        
+        private string[] ValueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.KeyField;
+            }
+            set {
+                this.KeyField = value;
+            }
+        }
+
+        public string getKey() {
+            return this.KeyField;
+        }
+        
+        public void setKey(string val) {
+            this.KeyField = val;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public string[] Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getValue() {
+            if ((this.ValueField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.ValueField);
+            }
+        }
+        
+        public void setValue(System.Collections.ArrayList val) {
+            this.ValueField = ((string[])(val.ToArray(typeof(string))));
+        }
+    }
+}
