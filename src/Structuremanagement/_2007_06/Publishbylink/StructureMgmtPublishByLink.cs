@@ -1,5 +1,6 @@
 namespace Garsato.Schemas.Structuremanagement._2007_06.Publishbylink
 {
+	using SourceAndTargets = PublishLinkInfo;
 	[System.Xml.Serialization.XmlRootAttribute("AddTargetsInput", Namespace="http://garsato.com/Schemas/StructureManagement/2007-06/PublishByLink", IsNullable=false)]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]

@@ -5,6 +5,7 @@ namespace Garsato.Schemas.Structuremanagement._2012_09.Variantmanagement {
     using System.ComponentModel;
     using System.Collections;
     using Garsato.Schemas.Soa._2006_03.Base;
+    using SaveAsIn = SaveAsInput;
     
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
