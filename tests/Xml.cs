@@ -1,5 +1,8 @@
+using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Xml.Serialization;
+using Xunit;
 
 namespace Garsato.Schemas.Tests
 {
@@ -16,5 +19,17 @@ namespace Garsato.Schemas.Tests
         }
 
         public static Soa._2006_03.Base.ModelObject Obj(string uid) => new() { Uid = uid };
+
+        // The XML is in the service's namespace and holds each of the elements named.
+        public static void AssertWritten(string xml, string service, params string[] elements)
+        {
+            Assert.Contains("xmlns=\"http://garsato.com/Schemas/" + service + "\"", xml);
+            foreach (var element in elements)
+            {
+                Assert.Matches("<" + element + "[ >/]", xml);
+            }
+        }
+
+        public static string[] Uids(IEnumerable objects) => objects.Cast<Soa._2006_03.Base.ModelObject>().Select(o => o.Uid).ToArray();
     }
 }
