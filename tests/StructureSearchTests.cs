@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 using Garsato.Schemas.Soa._2006_03.Base;
 using Garsato.Schemas.Structuremanagement._2008_05.Structuresearch;
 using Xunit;
-using ChangesResponse = Garsato.Schemas.Structuremanagement._2014_12.Structuresearch;
+using Search2014 = Garsato.Schemas.Structuremanagement._2014_12.Structuresearch;
 using Search2010 = Garsato.Schemas.Structuremanagement._2010_09.Structuresearch;
 using Search2017 = Garsato.Schemas.Structuremanagement._2017_05.Structuresearch;
 using Zone2010 = Garsato.Schemas.Structuremanagement._2010_04.Structuresearch.PlaneZoneExpression;
@@ -112,21 +112,21 @@ namespace Garsato.Schemas.Tests
         [Fact]
         public void StructureChanges_WithAuxiliaryDataAndIceChanges_RoundTrip()
         {
-            var aux = new ChangesResponse.AdditionalInfo();
-            aux.setStrMap(new ArrayList { new ChangesResponse.StringtoStrVectorMap { Key = "reason", Value = new[] { "ECO-1", "ECO-2" } } });
-            aux.setIntMap(new ArrayList { new ChangesResponse.StringToIntVectorMap { Key = "qty", Value = new[] { 4 } } });
-            var added = new ChangesResponse.LineIceInfo { Line = Xml.Obj("line-1") };
+            var aux = new Search2014.AdditionalInfo();
+            aux.setStrMap(new ArrayList { new Search2014.StringtoStrVectorMap { Key = "reason", Value = new[] { "ECO-1", "ECO-2" } } });
+            aux.setIntMap(new ArrayList { new Search2014.StringToIntVectorMap { Key = "qty", Value = new[] { 4 } } });
+            var added = new Search2014.LineIceInfo { Line = Xml.Obj("line-1") };
             added.setIceChanges(new ArrayList
             {
-                new ChangesResponse.BaseIceInfo { ChangeType = 1, Ice = Xml.Obj("ice-1"), IcRev = Xml.Obj("ic-rev") },
-                new ChangesResponse.BaseIceInfo { ChangeType = 2, Ice = Xml.Obj("ice-2"), IcRev = Xml.Obj("ic-rev") },
+                new Search2014.BaseIceInfo { ChangeType = 1, Ice = Xml.Obj("ice-1"), IcRev = Xml.Obj("ic-rev") },
+                new Search2014.BaseIceInfo { ChangeType = 2, Ice = Xml.Obj("ice-2"), IcRev = Xml.Obj("ic-rev") },
             });
-            var element = new ChangesResponse.StructureChangesResponseElement
+            var element = new Search2014.StructureChangesResponseElement
             {
                 AddedLines = new[] { added },
-                VisibleLinesByOccEff = new[] { new ChangesResponse.LineOccInfo { Line = Xml.Obj("line-2"), OccChanges = new ChangesResponse.OccEffInfo { Effectivity = "1-10", AuxiliaryData = aux } } },
+                VisibleLinesByOccEff = new[] { new Search2014.LineOccInfo { Line = Xml.Obj("line-2"), OccChanges = new Search2014.OccEffInfo { Effectivity = "1-10", AuxiliaryData = aux } } },
             };
-            var response = new ChangesResponse.StructureChangesResponse { ResponseElements = new[] { element } };
+            var response = new Search2014.StructureChangesResponse { ResponseElements = new[] { element } };
 
             var back = Xml.RoundTrip(response, out var xml);
 
@@ -134,11 +134,11 @@ namespace Garsato.Schemas.Tests
             Assert.Contains("<iceChanges changeType=\"2\">", xml);
             Assert.Contains("<strMap key=\"reason\">", xml);
             var backElement = back.ResponseElements[0];
-            var ices = backElement.AddedLines[0].getIceChanges().Cast<ChangesResponse.BaseIceInfo>().ToList();
+            var ices = backElement.AddedLines[0].getIceChanges().Cast<Search2014.BaseIceInfo>().ToList();
             Assert.Equal(new[] { "ice-1", "ice-2" }, ices.Select(i => i.getIce().getUid()));
             Assert.Equal(2, ices[1].ChangeType);
             var backAux = backElement.VisibleLinesByOccEff[0].OccChanges.AuxiliaryData;
-            Assert.Equal(new object[] { "ECO-1", "ECO-2" }, ((ChangesResponse.StringtoStrVectorMap)backAux.getStrMap()[0]).getValue().ToArray());
+            Assert.Equal(new object[] { "ECO-1", "ECO-2" }, ((Search2014.StringtoStrVectorMap)backAux.getStrMap()[0]).getValue().ToArray());
             Assert.Equal(4, backAux.IntMap[0].Value[0]);
         }
     }
